@@ -1,0 +1,6 @@
+namespace Shared.Constant;
+
+public static class RolesName
+{
+    public static string Admin = "ADMIN";
+}

@@ -30,7 +30,7 @@ public static class ViewRenderer
             var viewContext = new ViewContext(
                 controllerContext,
                 viewEngineResult.View,
-                viewData,
+                new ViewDataDictionary<TModel>(viewData, model),
                 tempData,
                 writer,
                 new HtmlHelperOptions()

@@ -9,7 +9,7 @@ public static class AllowedFileExtensions
 
     public static string[] OfficeExtensions => new[]
     {
-          ".doc", ".ppt", ".xls",".xlt",".xlm"
+          ".doc", ".ppt", ".xls",".xlt",".xlm", ".docx", ".pptx", ".xlsx"
     };
 
     public static string[] OtherExtensions => new[]

@@ -16,8 +16,6 @@ public static class ViewRenderer
 
         var viewEngine = httpContext.RequestServices.GetService(typeof(IRazorViewEngine)) as IRazorViewEngine;
 
-        var tempDataProvider = httpContext.RequestServices.GetService(typeof(ITempDataProvider)) as ITempDataProvider;
-
         var viewEngineResult = viewEngine.FindView(controllerContext, viewName, false);
 
         if (viewEngineResult.View == null)
